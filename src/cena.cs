@@ -1,0 +1,6 @@
+namespace TalleRia
+{
+    public class cena
+    {
+    }
+}
