@@ -70,7 +70,7 @@ namespace TalleRia
             this.btnWskazPlik.Name = "btnWskazPlik";
             this.btnWskazPlik.Size = new System.Drawing.Size(90, 23);
             this.btnWskazPlik.Text = "Wskaż plik";
-            this.btnWskazPlik.Click += new System.EventHandler(this.btnWczytajDaneOdbc_Click);
+            this.btnWskazPlik.Click += new System.EventHandler(this.btnWskazPlik_Click);
             // 
             // btnZestawienie
             // 
@@ -86,8 +86,8 @@ namespace TalleRia
             this.Controls.Add(this.statusStrip1);
             this.Name = "frmRaportyExcel";
             this.Text = "Raporty Excel";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBazaDanychAccess_FormClosing);
-            this.Load += new System.EventHandler(this.frmBazaDanychAccess_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRaportyExcel_FormClosing);
+            this.Load += new System.EventHandler(this.frmRaportyExcel_Load);
             this.statusStrip1.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);

@@ -44,7 +44,7 @@ namespace TalleRia
             txtFileName.Text = xlsFile;
         }
 
-        private void frmBazaDanychAccess_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRaportyExcel_FormClosing(object sender, FormClosingEventArgs e)
         {
             // OpenOrCreate does not truncate, so bytes left over from a longer earlier record stay
             // at the end of the file; the reader only consumes the leading record.
@@ -65,7 +65,7 @@ namespace TalleRia
             plikStream.Close();
         }
 
-        private void frmBazaDanychAccess_Load(object sender, EventArgs e)
+        private void frmRaportyExcel_Load(object sender, EventArgs e)
         {
             if (File.Exists(plikUstawien))
             {
@@ -96,7 +96,7 @@ namespace TalleRia
             }
         }
 
-        private void btnWczytajDaneOdbc_Click(object sender, EventArgs e)
+        private void btnWskazPlik_Click(object sender, EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "Wybierz plik z danymi excell ... ";
